@@ -20,20 +20,22 @@ public class PlayAdController : MonoBehaviour
 		s_Controller = this;
 		// Created once in Awake, so Update assumes it exists.
 		jo1 = new AndroidJavaObject("com.example.googleplayplugin.playinterstatial");
+		jo = new AndroidJavaObject("com.example.googleplayplugin.playbanner");
 	}
 	
 	  public void  Start (){
 		}
 	
 	  public void display_banner (){
-
+		jo.Call("displayBanner");
 	}
 	
 	  public void hide_banner (){
-
+		jo.Call("hideBanner");
 	}
 	
 	  public void display_interestail (){
+		jo1.Call("displayInterstitial");
 }
 	
 	  /// <summary>
