@@ -24,8 +24,7 @@ public class drag : MonoBehaviour
 		if (Input.GetMouseButtonDown(0))
 		{
 			//raycast used to interact with physics
-			RaycastHit hitInfo = default(RaycastHit);
-			Vector3 vector = default(Vector3);
+			RaycastHit hitInfo;
 			//mouse position from camera
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			
@@ -41,7 +40,7 @@ public class drag : MonoBehaviour
 					// Depth is the camera-to-object z gap, so ScreenToWorldPoint lands the mouse
 					// at the object's depth.
 					this.dist = hitInfo.transform.position.z - Camera.main.transform.position.z;
-					vector = new Vector3(Input.mousePosition.x, Input.mousePosition.y, this.dist);
+					Vector3 vector = new Vector3(Input.mousePosition.x, Input.mousePosition.y, this.dist);
 					vector = Camera.main.ScreenToWorldPoint(vector);
 					// Offset keeps the grab point under the cursor instead of snapping the
 					// object's centre to it.
