@@ -31,8 +31,8 @@ public class drag : MonoBehaviour
 			//shooting ray
 			if (Physics.Raycast(ray, out hitInfo))
 			{
-				UnityEngine.MonoBehaviour.print(hitInfo.transform.gameObject.tag.ToString());
-				UnityEngine.MonoBehaviour.print(this.hello.tag.ToString());
+				print(hitInfo.transform.gameObject.tag);
+				print(this.hello.tag);
 				//if it has hitting the game object selection
 				if (hitInfo.transform.gameObject == this.hello)
 				{
