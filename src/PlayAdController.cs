@@ -8,10 +8,10 @@ public class PlayAdController : MonoBehaviour
 	private static  PlayAdController s_Controller;
 	
 	[NonSerialized]
-	private static  AndroidJavaObject jo;
+	private static  AndroidJavaObject banner;
 	
 	[NonSerialized]
-	private static  AndroidJavaObject jo1;
+	private static  AndroidJavaObject interstitial;
 	
 	[NonSerialized]
 	private static  int iTime = 0;
@@ -19,23 +19,23 @@ public class PlayAdController : MonoBehaviour
 	  public void  Awake (){
 		s_Controller = this;
 		// Created once in Awake, so Update assumes it exists.
-		jo1 = new AndroidJavaObject("com.example.googleplayplugin.playinterstatial");
-		jo = new AndroidJavaObject("com.example.googleplayplugin.playbanner");
+		interstitial = new AndroidJavaObject("com.example.googleplayplugin.playinterstatial");
+		banner = new AndroidJavaObject("com.example.googleplayplugin.playbanner");
 	}
 	
 	  public void  Start (){
 		}
 	
 	  public void display_banner (){
-		jo.Call("displayBanner");
+		banner.Call("displayBanner");
 	}
 	
 	  public void hide_banner (){
-		jo.Call("hideBanner");
+		banner.Call("hideBanner");
 	}
 	
 	  public void display_interestail (){
-		jo1.Call("displayInterstitial");
+		interstitial.Call("displayInterstitial");
 }
 	
 	  /// <summary>
@@ -44,8 +44,8 @@ public class PlayAdController : MonoBehaviour
 	  public void  Update (){
 		
 		//only for the interstatial ads
-		if (jo1.Call<bool>("isInterstitialLoaded"))
-			jo1.Call("displayInterstitial");	
+		if (interstitial.Call<bool>("isInterstitialLoaded"))
+			interstitial.Call("displayInterstitial");	
 				
 	}
 }
